@@ -1,0 +1,83 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TSPForm.Tests
+{
+    public class FrmTSPSolverTests
+    {
+        static T FindControl<T>(Form frmTemp, String strName) where T : Control
+        {
+            return (T)frmTemp.Controls.Find(strName, true)[0];
+        }
+
+        static ToolStripItem FindMenuItem(FrmTSPSolver frmTSPSolver, String strMenu, String strItem)
+        {
+            MenuStrip menuStrip = FindControl<MenuStrip>(frmTSPSolver, "menuStripMain");
+            return ((ToolStripMenuItem)menuStrip.Items[strMenu]).DropDownItems[strItem];
+        }
+
+        //显示主窗口并像 LoadTestData 一样读取并绘制样例难题
+        static FrmTSPSolver ShowWithSample()
+        {
+            FrmTSPSolver frmTSPSolver = new FrmTSPSolver();
+            frmTSPSolver.Show();
+            String strPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TSP_TestData", "sample10.tsp");
+            Assert.True((Boolean)Invoke(frmTSPSolver, "ReadTSPData", strPath));
+            Invoke(frmTSPSolver, "DrawCityVertex");
+            return frmTSPSolver;
+        }
+
+        static object Invoke(FrmTSPSolver frmTSPSolver, String strMethod, params object[] args)
+        {
+            return typeof(FrmTSPSolver).GetMethod(strMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frmTSPSolver, args);
+        }
+
+        //以模态对话框显示, 填写文本框后单击按钮
+        static DialogResult ShowDialogAndClick(Form frmDialog, String strButton, params String[] strTextBoxValues)
+        {
+            frmDialog.Shown += (sender, e) => frmDialog.BeginInvoke(new Action(() =>
+            {
+                for (int i = 0; i < strTextBoxValues.Length; i += 2)
+                {
+                    FindControl<TextBox>(frmDialog, strTextBoxValues[i]).Text = strTextBoxValues[i + 1];
+                }
+                FindControl<Button>(frmDialog, strButton).PerformClick();
+            }));
+            DialogResult dialogResult = frmDialog.ShowDialog();
+            Assert.True(frmDialog.IsDisposed);
+            return dialogResult;
+        }
+
+        //处理主窗口消息直到计算结束
+        static void PumpUntilIterativeCount(FrmTSPSolver frmTSPSolver, String strCount)
+        {
+            Label labelIterativeCount = FindControl<Label>(frmTSPSolver, "labelIterativeCount");
+            Label labelCurrentLength = FindControl<Label>(frmTSPSolver, "labelCurrentLength");
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            while (!(labelIterativeCount.Text == strCount && labelCurrentLength.Text != "") && stopwatch.Elapsed.TotalSeconds < 60)
+            {
+                Application.DoEvents();
+            }
+        }
+
+        [Fact]
+        public void Start_ShowsTodaysDateAndDisablesSolverMenus()
+        {
+            FrmTSPSolver frmTSPSolver = new FrmTSPSolver();
+            frmTSPSolver.Show();
+            Application.DoEvents();
+
+            StatusStrip statusStrip = FindControl<StatusStrip>(frmTSPSolver, "statusStripMain");
+            Assert.Equal(DateTime.Now.ToString("dddd,dd/M/yyyy"), statusStrip.Items["toolStripStatusLabel1"].Text);
+            Assert.False(FindMenuItem(frmTSPSolver, "tSPSolverToolStripMenuItem", "greedyAlgorithmToolStripMenuItem").Enabled);
+            Assert.False(FindMenuItem(frmTSPSolver, "tSPSolverToolStripMenuItem", "ACOlgorithmToolStripMenuItem").Enabled);
+            frmTSPSolver.Hide();
+        }
+    }
+}
