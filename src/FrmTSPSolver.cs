@@ -55,7 +55,8 @@ namespace TSPForm
             {
                 strTestDataPath = openFileDialogTestData.FileName;          //获取文件完整路径
                 //如果读取数据成功--》绘制点--》否则提示用户
-                if (ReadTSPData(strTestDataPath))            //打开文件读取数据
+                Boolean bRead = ReadTSPData(strTestDataPath);
+                if (bRead)            //打开文件读取数据
                 {
                     // Drawing runs on a background thread; paintPoint and setProgressBar marshal
                     // back to the UI thread through Invoke.
@@ -64,10 +65,9 @@ namespace TSPForm
                     threadDrawCity.Start();
                 }
 
-                // The solver menus are enabled whenever a file is chosen, even when ReadTSPData
-                // returned false.
-                greedyAlgorithmToolStripMenuItem.Enabled = true;
-                ACOlgorithmToolStripMenuItem.Enabled = true;
+                // The solver menus are enabled only when ReadTSPData read the file.
+                greedyAlgorithmToolStripMenuItem.Enabled = bRead;
+                ACOlgorithmToolStripMenuItem.Enabled = bRead;
             }
             else
             {

@@ -79,5 +79,19 @@ namespace TSPForm.Tests
             Assert.False(FindMenuItem(frmTSPSolver, "tSPSolverToolStripMenuItem", "ACOlgorithmToolStripMenuItem").Enabled);
             frmTSPSolver.Hide();
         }
+
+        [Fact]
+        public void LoadTestData_FillsDataInformationAndDrawsCities()
+        {
+            FrmTSPSolver frmTSPSolver = ShowWithSample();
+
+            Assert.Equal("sample10", FindControl<Label>(frmTSPSolver, "labelTestDataName").Text);
+            Assert.Equal("10", FindControl<Label>(frmTSPSolver, "labelDimension").Text);
+            Assert.Equal("638", FindControl<Label>(frmTSPSolver, "labelOptimunLength").Text);
+            Assert.Equal(15, CAppParamter.dXMin);
+            Assert.Equal(195, CAppParamter.dYMax);
+            Assert.NotNull(FindControl<PictureBox>(frmTSPSolver, "pictureBoxTSP").Image);
+            frmTSPSolver.Hide();
+        }
     }
 }
