@@ -93,5 +93,19 @@ namespace TSPForm.Tests
             Assert.NotNull(FindControl<PictureBox>(frmTSPSolver, "pictureBoxTSP").Image);
             frmTSPSolver.Hide();
         }
+
+        [Fact]
+        public void GreedyAlgorithm_ShowsNearestNeighbourTourFromStartCity()
+        {
+            FrmTSPSolver frmTSPSolver = ShowWithSample();
+
+            ShowDialogAndClick(new FrmGreedy(frmTSPSolver), "btnStart", "textBoxStartCity", "1");
+            PumpUntilIterativeCount(frmTSPSolver, "10");
+
+            Assert.Equal("10", FindControl<Label>(frmTSPSolver, "labelIterativeCount").Text);
+            //城市 1 出发的最近邻路径 1-4-9-10-5-3-8-2-6-7 长 693.29
+            Assert.Equal("693", FindControl<Label>(frmTSPSolver, "labelCurrentLength").Text);
+            frmTSPSolver.Hide();
+        }
     }
 }
