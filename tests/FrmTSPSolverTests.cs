@@ -107,5 +107,43 @@ namespace TSPForm.Tests
             Assert.Equal("693", FindControl<Label>(frmTSPSolver, "labelCurrentLength").Text);
             frmTSPSolver.Hide();
         }
+
+        [Fact]
+        public void ACOAlgorithm_RunsAllIterationsAndFindsATourNoWorseThanGreedy()
+        {
+            FrmTSPSolver frmTSPSolver = ShowWithSample();
+
+            ShowDialogAndClick(new FrmACO(frmTSPSolver), "btnStart", "textBoxAntCount", "10", "textBoxNcMax", "20");
+            PumpUntilIterativeCount(frmTSPSolver, "20");
+
+            Assert.Equal("20", FindControl<Label>(frmTSPSolver, "labelIterativeCount").Text);
+            int iLength = int.Parse(FindControl<Label>(frmTSPSolver, "labelCurrentLength").Text);
+            Assert.InRange(iLength, 638, 693);
+            frmTSPSolver.Hide();
+        }
+
+        [Fact]
+        public void CACO_FixedStartCity_GivesATourFromThatCityThroughEveryCityOnce()
+        {
+            FrmTSPSolver frmTSPSolver = ShowWithSample();
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            double[] xCoordinateArray = (double[])typeof(FrmTSPSolver).GetField("xCoordinateArray", flags).GetValue(frmTSPSolver);
+            double[] yCoordinateArray = (double[])typeof(FrmTSPSolver).GetField("yCoordinateArray", flags).GetValue(frmTSPSolver);
+            int[] bestRoute = new int[10];
+            CAppParamter.iStartCityNo = 3;
+
+            //在测试线程上运行, 窗口的 InvokeRequired 为 false
+            CACO ACOTSP = new CACO(5, 10, 1, 5, 0.5, 100, 3, xCoordinateArray, yCoordinateArray, 1, ref bestRoute, frmTSPSolver);
+            ACOTSP.Init();
+            ACOTSP.FindOptimalPath();
+
+            int[] route = (int[])typeof(CACO).GetField("bestRoute", flags).GetValue(ACOTSP);
+            Assert.Equal(2, route[0]);
+            int[] sortedRoute = (int[])route.Clone();
+            Array.Sort(sortedRoute);
+            Assert.Equal(new int[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 }, sortedRoute);
+            Assert.Equal("3", FindControl<Label>(frmTSPSolver, "labelIterativeCount").Text);
+            frmTSPSolver.Hide();
+        }
     }
 }
