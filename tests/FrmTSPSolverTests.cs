@@ -145,5 +145,14 @@ namespace TSPForm.Tests
             Assert.Equal("3", FindControl<Label>(frmTSPSolver, "labelIterativeCount").Text);
             frmTSPSolver.Hide();
         }
+
+        [Fact]
+        public void About_ShowsProgramNameAndClosesOnOK()
+        {
+            FrmAbout frmAbout = new FrmAbout();
+
+            Assert.Equal("TSP-Solution", FindControl<Label>(frmAbout, "labelProgramName").Text);
+            Assert.Equal(DialogResult.OK, ShowDialogAndClick(frmAbout, "btnOK"));
+        }
     }
 }
