@@ -177,7 +177,9 @@ namespace TSPForm
             double dSum = 0;
             double dPij = 0;
             double dPr;
-            Random rnd;
+            // One Random for the whole run, so iterations within one clock tick still draw
+            // different sequences.
+            Random rnd = new Random();
 
             do
             {
@@ -186,9 +188,6 @@ namespace TSPForm
                 dPij = 0;
                 dSum = 0;
 
-                // A new Random seeded from the clock each iteration; iterations started within the
-                // same clock tick get the same sequence.
-                rnd = new Random();
                 frmTSPSolver.setProgressBarMaxMin(0, N);               //update 
                 //GoNextCity
                 while (j < N)
@@ -275,9 +274,9 @@ namespace TSPForm
                     frmTSPSolver.setProgressBarMaxMin(0, N);
                     for (int j1 = 0; j1 < N; ++j1)
                     {
-                        // detatao is never reset between iterations, so deposits from all earlier
-                        // iterations are added again every round.
+                        // detatao holds only this iteration's deposits: it is cleared once added.
                         tao[i, j1] = (1 - rho) * tao[i, j1] + detatao[i, j1];
+                        detatao[i, j1] = 0;
                         // Clamping tao to [0.00001, 20] keeps every unvisited city selectable and
                         // stops one edge from dominating the probabilities.
                         if (tao[i, j1] < 0.00001 ) tao[i, j1] = 0.00001;  //加约束

@@ -31,11 +31,11 @@ namespace TSPForm
         private void oPenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             openFileDialogTestData.InitialDirectory = Application.StartupPath + "\\TSP_TestData";
-            // Maxima start at 0 and minima at float.MaxValue, so the first city read replaces both
-            // minima; maxima stay at 0 when every coordinate is negative.
-            CAppParamter.dXMax = 0;                                //点的x坐标的最大值
+            // Maxima start at float.MinValue and minima at float.MaxValue, so the first city read
+            // replaces all four, negative coordinates included.
+            CAppParamter.dXMax = float.MinValue;                   //点的x坐标的最大值
             CAppParamter.dXMin = float.MaxValue;                   //点的x坐标的最小值
-            CAppParamter.dYMax = 0;                                //点的Y坐标的最大值
+            CAppParamter.dYMax = float.MinValue;                   //点的Y坐标的最大值
             CAppParamter.dYMin = float.MaxValue;                   //点的Y坐标的最小值
             // These resets must run before LoadTestData, because ReadTSPData only widens the
             // bounds and never sets them directly.
@@ -79,9 +79,10 @@ namespace TSPForm
         //读取数据文件
         private Boolean ReadTSPData(String strFilePath)
         {
+            StreamReader sReader = null;
             try
             {
-                StreamReader sReader = new StreamReader(strFilePath);
+                sReader = new StreamReader(strFilePath);
                 String strTemp;
                 String[] strSplitArray;
                 //iFlagCoordinate 当为1的时候为和 坐标读取相关的东东
@@ -164,7 +165,8 @@ namespace TSPForm
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Can't Open the TSP data,please check the File or try anain !/n" + ex.ToString());
+                sReader?.Close();
+                MessageBox.Show("Can't Open the TSP data,please check the File or try anain !\n" + ex.ToString());
                 return false;
             }
             return true;
@@ -174,7 +176,7 @@ namespace TSPForm
         private void DrawCityVertex()
         {
             writeMsgToList("Now ,Begin to Draw the City Vertex ... ", 0);
-            RestPicBox();      //清空画布
+            this.Invoke(new MethodInvoker(RestPicBox));      //清空画布 (在 PictureBox 控件的创建线程上)
             paintPoint();
             //画点有些不同  是直接调用的 paintPoint 方法来实现的
         }
@@ -183,6 +185,8 @@ namespace TSPForm
         private void RestPicBox()
         {
             pictureBoxTSP.Image = null;
+            formGraphics?.Dispose();                                  //释放旧的画布
+            imageTemp?.Dispose();
             imageTemp = new Bitmap(pictureBoxTSP.Width, pictureBoxTSP.Height);
             formGraphics = Graphics.FromImage(imageTemp);             //建立缓冲的画布
             formGraphics.Clear(Color.AliceBlue);                      //以AliceBlue 的颜色清空图像
@@ -191,11 +195,6 @@ namespace TSPForm
         //在画图框里面画线
         public void DrawMinRoadLine(int[] CurrentBest)
         {
-            // This clearing and redraw of the points happens on the calling thread before the
-            // InvokeRequired check, so from a worker thread it runs once there and again after
-            // BeginInvoke re-enters on the UI thread.
-            RestPicBox();
-            paintPoint();
             //由于线程执行的顺序是随机的，存在 线程在画点和画线之间切换的情况 所以 存在由线程间的操作
             if (pictureBoxTSP.InvokeRequired)         //判断当前线程是否是PictureBox控件的创建线程  
             {
@@ -204,6 +203,10 @@ namespace TSPForm
             }
             else
             {
+                // The canvas is cleared and the points redrawn here, on the UI thread, before the
+                // route is drawn over them.
+                RestPicBox();
+                paintPoint();
                 int i;
                 float fStartX, fStartY, fEndX, fEndY;
                 Pen SP = new Pen(Color.Orange, 1f);
@@ -253,6 +256,10 @@ namespace TSPForm
                 formGraphics.FillEllipse(Brushes.Blue, new RectangleF(fEndX, fEndY, 9, 9));    //蓝色标记尾点
                 formGraphics.DrawString("End Point", drawFont, Brushes.Green, new PointF(fEndX, fEndY + 5));
                 pictureBoxTSP.Image = imageTemp;
+                SP.Dispose();
+                drawFont.Dispose();
+                StrokeP.Dispose();
+                FillBackP.Dispose();
             }
         }
 
@@ -296,6 +303,8 @@ namespace TSPForm
                     setProgressBar(i + 1);    //设置进度条
                 }
                 pictureBoxTSP.Image = imageTemp;
+                CityBrush.Dispose();
+                drawFont.Dispose();
             }
         }
 

@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,8 +31,33 @@ namespace TSPForm.Tests
             frmTSPSolver.Show();
             String strPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TSP_TestData", "sample10.tsp");
             Assert.True((Boolean)Invoke(frmTSPSolver, "ReadTSPData", strPath));
-            Invoke(frmTSPSolver, "DrawCityVertex");
+            RunOnWorkerThread(() => Invoke(frmTSPSolver, "DrawCityVertex"));
             return frmTSPSolver;
+        }
+
+        //像程序一样在后台线程上运行, 开启跨线程检查, 处理主窗口消息直到线程结束
+        static void RunOnWorkerThread(Action action)
+        {
+            Exception exception = null;
+            Thread thread = new Thread(() =>
+            {
+                try
+                {
+                    action();
+                }
+                catch (Exception ex)
+                {
+                    exception = ex;
+                }
+            });
+            Control.CheckForIllegalCrossThreadCalls = true;
+            thread.Start();
+            while (thread.IsAlive)
+            {
+                Application.DoEvents();
+            }
+            Application.DoEvents();
+            Assert.Null(exception);
         }
 
         static object Invoke(FrmTSPSolver frmTSPSolver, String strMethod, params object[] args)
@@ -90,7 +117,12 @@ namespace TSPForm.Tests
             Assert.Equal("638", FindControl<Label>(frmTSPSolver, "labelOptimunLength").Text);
             Assert.Equal(15, CAppParamter.dXMin);
             Assert.Equal(195, CAppParamter.dYMax);
-            Assert.NotNull(FindControl<PictureBox>(frmTSPSolver, "pictureBoxTSP").Image);
+            Image imageOld = FindControl<PictureBox>(frmTSPSolver, "pictureBoxTSP").Image;
+            Assert.NotNull(imageOld);
+
+            //重绘时释放旧的画布
+            RunOnWorkerThread(() => Invoke(frmTSPSolver, "DrawCityVertex"));
+            Assert.Throws<ArgumentException>(() => imageOld.Width);
             frmTSPSolver.Hide();
         }
 
@@ -132,10 +164,13 @@ namespace TSPForm.Tests
             int[] bestRoute = new int[10];
             CAppParamter.iStartCityNo = 3;
 
-            //在测试线程上运行, 窗口的 InvokeRequired 为 false
-            CACO ACOTSP = new CACO(5, 10, 1, 5, 0.5, 100, 3, xCoordinateArray, yCoordinateArray, 1, ref bestRoute, frmTSPSolver);
-            ACOTSP.Init();
-            ACOTSP.FindOptimalPath();
+            //rho = 1: 信息素全部挥发, 之后只剩最后一轮的增量
+            CACO ACOTSP = new CACO(5, 10, 1, 5, 1, 1, 3, xCoordinateArray, yCoordinateArray, 1, ref bestRoute, frmTSPSolver);
+            RunOnWorkerThread(() =>
+            {
+                ACOTSP.Init();
+                ACOTSP.FindOptimalPath();
+            });
 
             int[] route = (int[])typeof(CACO).GetField("bestRoute", flags).GetValue(ACOTSP);
             Assert.Equal(2, route[0]);
@@ -143,6 +178,20 @@ namespace TSPForm.Tests
             Array.Sort(sortedRoute);
             Assert.Equal(new int[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 }, sortedRoute);
             Assert.Equal("3", FindControl<Label>(frmTSPSolver, "labelIterativeCount").Text);
+
+            //每只蚂蚁在其 10 条边上各留 Q / 路径长度, 未走的边为下限 0.00001
+            double[,] tao = (double[,])typeof(CACO).GetField("tao", flags).GetValue(ACOTSP);
+            double[] solution = (double[])typeof(CACO).GetField("solution", flags).GetValue(ACOTSP);
+            double dDeposited = 0, dExpected = 0;
+            foreach (double dTao in tao)
+            {
+                dDeposited += dTao > 0.00001 ? dTao : 0;
+            }
+            foreach (double dLength in solution)
+            {
+                dExpected += 10 / dLength;
+            }
+            Assert.Equal(dExpected, dDeposited, 9);
             frmTSPSolver.Hide();
         }
 
