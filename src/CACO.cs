@@ -163,7 +163,7 @@ namespace TSPForm
                     {
                         // Without a fixed start, ants are spread over the cities in turn: with N =
                         // 29 and M = 30, ant 29 starts at city 0 again.
-                        route[k, 0] = (int)(k) % N;
+                        route[k, 0] = k % N;
                         tabu[k, route[k, 0]] = 1;
                     }
                 }
@@ -176,7 +176,6 @@ namespace TSPForm
             int j;
             double dSum = 0;
             double dPij = 0;
-            double dPr;
             // One Random for the whole run, so iterations within one clock tick still draw
             // different sequences.
             Random rnd = new Random();
@@ -198,8 +197,7 @@ namespace TSPForm
                         dPij = 0;
                         // Draws from 0 to 2999/3000, so the threshold is always below 1 and
                         // roulette selection nearly always picks a city.
-                        dPr = (double)(rnd.Next(3000) / 3000.0);                //产生0~1之间的随机数
-                        dPijThreshold = dPr;
+                        dPijThreshold = rnd.Next(3000) / 3000.0;                //产生0~1之间的随机数
                         //计算k只蚂蚁经过每只蚂蚁访问的上个城市到其余城市的概率的分布
                         for (int i = 0; i < N; ++i)
                         {
