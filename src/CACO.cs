@@ -227,7 +227,7 @@ namespace TSPForm
                 }
                 // Stays -1 when no ant beats the best tour of earlier iterations, so bestRoute is
                 // then kept unchanged.
-                int minSolution = -1;
+                int bestAnt = -1;
                 frmTSPSolver.setProgressBarMaxMin(0, M);        //update 
                 for (int k = 0; k < M; ++k)
                 {
@@ -235,17 +235,17 @@ namespace TSPForm
                     if (solution[k] < bestSolution)
                     {
                         bestSolution = solution[k];
-                        minSolution = k;
+                        bestAnt = k;
                     }
                     frmTSPSolver.setProgressBar(k+1);
                 }
                 //保存最优结果
                 frmTSPSolver.setProgressBarMaxMin(0, N);      //update 
-                if (minSolution >= 0)
+                if (bestAnt >= 0)
                 {
                     for (int i = 0; i < N; ++i)
                     {
-                        bestRoute[i] = route[minSolution, i];
+                        bestRoute[i] = route[bestAnt, i];
                         frmTSPSolver.setProgressBar(i+1);
                     }
                 }

@@ -73,27 +73,27 @@ namespace TSPForm
         {
             int i, j;
             i = 1;
-            double tmpMax = Double.MaxValue;
-            int tmp = route[0];
+            double dMinDistance = Double.MaxValue;
+            int iNearestCity = route[0];
             frmTSPSolver.setProgressBarMaxMin(0, N-1);
             while (i<N )
             {
-                tmpMax = double.MaxValue;
+                dMinDistance = double.MaxValue;
                 //他需要依次搜索所有不属于tabu表中的城市,
                 //并且把相应的路径长度进行保存, 比较这些匹配
                 for (j = 0; j < N; j++)
                 {
                     // Strict less-than keeps the lowest-indexed city on equal distances.
-                    if (tabu[j] == 0 && distance[route[i - 1],j]<tmpMax)
+                    if (tabu[j] == 0 && distance[route[i - 1],j]<dMinDistance)
                     {
-                        tmpMax = distance[route[i - 1], j];
-                        tmp = j;
+                        dMinDistance = distance[route[i - 1], j];
+                        iNearestCity = j;
                     }
                 }
 
                 frmTSPSolver.setProgressBar(i);
-                tabu[tmp] = 1;
-                route[i] = tmp;
+                tabu[iNearestCity] = 1;
+                route[i] = iNearestCity;
                 // Reports progress with length 0 because the tour is not yet complete.
                 frmTSPSolver.OutPutLength(i, 0);       //显示不同情况下，即迭代一次后的路径、还没得出最优路径
                 i++;
