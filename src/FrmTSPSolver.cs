@@ -275,7 +275,7 @@ namespace TSPForm
             else
             {
                 int i;
-                float fstart, fend;
+                float fCityX, fCityY;
                 float fCricleR = 1f;            //绘制点的圆的半径
                 SolidBrush CityBrush = new SolidBrush(Color.Red);           //城市所用的颜色Bursh
                 Brush textBrush = Brushes.Black;                            //绘制编号用的Bursh
@@ -293,10 +293,10 @@ namespace TSPForm
                 for (i = 0; i < CAppParamter.iCityCount; i++)
                 {
                     /*** 缩放再平移 Test Data里的坐标有负的***/
-                    fstart = (float)(xCoordinateArray[i] - CAppParamter.dXMin) * fXScale;
-                    fend = (float)(yCoordinateArray[i] - CAppParamter.dYMin) * fYScale;
-                    formGraphics.FillEllipse(CityBrush, new RectangleF(fstart, fend, 5, 5));           //画圆
-                    formGraphics.DrawString((i + 1).ToString(), drawFont, textBrush, new PointF(fstart, fend));    //在坐标上面编号
+                    fCityX = (float)(xCoordinateArray[i] - CAppParamter.dXMin) * fXScale;
+                    fCityY = (float)(yCoordinateArray[i] - CAppParamter.dYMin) * fYScale;
+                    formGraphics.FillEllipse(CityBrush, new RectangleF(fCityX, fCityY, 5, 5));           //画圆
+                    formGraphics.DrawString((i + 1).ToString(), drawFont, textBrush, new PointF(fCityX, fCityY));    //在坐标上面编号
 
                     // Progress values go from 1 to iCityCount, which matches the maximum set when
                     // DIMENSION is read.
